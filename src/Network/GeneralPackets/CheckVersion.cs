@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.GeneralPackets
+{
+    /// <summary>
+    /// This has no fields; the code alone is the request.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)GeneralPacketIds.CheckVersion)]
+    public sealed class CheckVersion : Packet
+    {
+    }
+}

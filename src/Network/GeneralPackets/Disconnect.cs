@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.GeneralPackets
+{
+    /// <summary>
+    /// This carries a single reason value.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)GeneralPacketIds.Disconnect)]
+    public sealed class Disconnect : Packet
+    {
+        public DisconnectReason Reason { get; set; }
+    }
+}

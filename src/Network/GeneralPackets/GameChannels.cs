@@ -1,0 +1,11 @@
+namespace Library.Network.GeneralPackets
+{
+    /// <summary>
+    /// The namespace is GeneralPackets even though the file sits one folder up.
+    /// </summary>
+    [MsgCode(Value = (short)GeneralPacketIds.GameChannels)]
+    public sealed class GameChannels : Packet
+    {
+        public int Channels { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Library.Network.GeneralPackets
+{
+    /// <summary>
+    /// This class is not sealed, unlike most packets here.
+    /// </summary>
+    [MsgCode(Value = (short)GeneralPacketIds.OfflineTime)]
+    public class OfflineTime : Packet
+    {
+        public ulong SessionID { get; set; }
+    }
+}

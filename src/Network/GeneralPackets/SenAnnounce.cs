@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Library.Network.GeneralPackets
+{
+    /// <summary>
+    /// This list is null unless set.
+    /// </summary>
+    [MsgCode(Value = (short)GeneralPacketIds.SenAnnounce)]
+    public sealed class SenAnnounce : Packet
+    {
+        public List<GAnnounce> Announce { get; set; }
+    }
+}

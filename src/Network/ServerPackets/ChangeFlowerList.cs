@@ -1,0 +1,14 @@
+using Library.SystemModels;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// Both icons are single bytes.
+    /// </summary>
+    [MsgCode(Value = (short)ServerPacketIds.ChangeFlowerList)]
+    public sealed class ChangeFlowerList : Packet
+    {
+        public byte Icon { get; set; }
+        public byte GiftRecordIcon { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has no fields; the code alone signals the close.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.CloseGam)]
+    public sealed class CloseGam : Packet
+    {
+    }
+}

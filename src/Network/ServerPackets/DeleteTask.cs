@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// Index is a ushort, so task indexes above 65535 cannot be sent.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.DeleteTask)]
+    public sealed class DeleteTask : Packet
+    {
+        public ushort Index { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This carries only the name of the one who left.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.ExitRoom)]
+    public sealed class ExitRoom : Packet
+    {
+        public string ExitName { get; set; }
+    }
+}

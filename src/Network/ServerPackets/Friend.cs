@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has no fields; the code alone carries the meaning.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.Friend)]
+    public sealed class Friend : Packet
+    {
+    }
+}

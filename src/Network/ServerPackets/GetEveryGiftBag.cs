@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// The type is fully qualified here, with no using directive for SystemModels.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.GetEveryGiftBag)]
+    public sealed class GetEveryGiftBag : Packet
+    {
+        public List<Library.SystemModels.ClientGiftBag> EveryClientGiftBagList { get; set; }
+    }
+}

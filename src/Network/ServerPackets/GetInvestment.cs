@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This carries a single flag.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.GetInvestment)]
+    public sealed class GetInvestment : Packet
+    {
+        public bool IsGet { get; set; }
+    }
+}

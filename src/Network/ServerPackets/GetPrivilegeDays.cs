@@ -1,0 +1,18 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// The card day counts are ints; IsCk and IsSd are separate flags.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.GetPrivilegeDays)]
+    public sealed class GetPrivilegeDays : Packet
+    {
+        public int silverCardDays { get; set; }
+        public int goldCardDays { get; set; }
+
+        public bool IsCk { get; set; }
+        public bool IsSd { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This wraps a single PacketData value.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.GetRedPacket)]
+    public sealed class GetRedPacket : Packet
+    {
+        public PacketData Packetdata { get; set; }
+    }
+}

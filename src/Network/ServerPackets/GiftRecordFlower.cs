@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// The flag and the records list are sent together.
+    /// </summary>
+    [MsgCode(Value = (short)ServerPacketIds.GiftRecordFlower)]
+    public sealed class GiftRecordFlower : Packet
+    {
+        public bool IsGiftRecord { get; set; }
+        public List<GiftRecord> GiftRecords { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This carries only the IsCode flag.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.IsSate)]
+    public sealed class IsSate : Packet
+    {
+        public bool IsCode { get; set; }
+    }
+}

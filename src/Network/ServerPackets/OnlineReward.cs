@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This carries only the OnlineId.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.OnlineReward)]
+    public sealed class OnlineReward : Packet
+    {
+        public int OnlineId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// It has no Serializable attribute, unlike most packets in this set.
+    /// </summary>
+    [MsgCode(Value = (short)ServerPacketIds.OpenActivityWindows)]
+    public sealed class OpenActivityWindows : Packet
+    {
+        public ActivityType types { get; set; }
+    }
+}

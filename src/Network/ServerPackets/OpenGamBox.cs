@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// The item ids arrive as a single string, not a list.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.OpenGamBox)]
+    public sealed class OpenGamBox : Packet
+    {
+        public string itemIds { get; set; }
+    }
+}

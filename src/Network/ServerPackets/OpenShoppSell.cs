@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has no fields; the code alone triggers the action.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.OpenShoppSell)]
+    public sealed class OpenShoppSell : Packet
+    {
+    }
+}

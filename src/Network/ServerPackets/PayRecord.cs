@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This carries only the payID as an int.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.PayRecord)]
+    public sealed class PayRecord : Packet
+    {
+        public int payID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Library.SystemModels;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This wraps a single SearchPlayer value.
+    /// </summary>
+    [MsgCode(Value = (short)ServerPacketIds.SearchforPlayer)]
+    public sealed class SearchforPlayer : Packet
+    {
+        public SearchPlayer SearchPlayers { get; set; }
+    }
+}

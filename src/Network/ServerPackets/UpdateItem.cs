@@ -1,0 +1,16 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// Grid and Slot together address the changed item; Slot alone is ambiguous.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.UpdateItem)]
+    public sealed class UpdateItem : Packet
+    {
+        public GridType Grid { get; set; }
+        public int Slot { get; set; }
+        public ClientUserItem Item { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// IsDelAll is an int sent together with a single Magic entry.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.UpdateMagic)]
+    public sealed class UpdateMagic : Packet
+    {
+        public int IsDelAll { get; set; }
+        public ClientUserMagic Magic { get; set; }
+    }
+}

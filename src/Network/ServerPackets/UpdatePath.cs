@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has no fields, so the message code alone is the signal.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.UpdatePath)]
+    public sealed class UpdatePath : Packet
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has the same shape as payStr but a different message code.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.redPacket)]
+    public sealed class redPacket : Packet
+    {
+        public string str { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Library.Network.ServerPackets
+{
+    /// <summary>
+    /// This has no fields, so the message code alone carries the meaning.
+    /// </summary>
+    [Serializable]
+    [MsgCode(Value = (short)ServerPacketIds.selectGemIsEmpty)]
+    public sealed class selectGemIsEmpty : Packet
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+using Library.MyDrawing;
+
+namespace Library.SystemModels
+{
+    [Serializable]
+    public sealed class SafeZoneInfo
+    {
+        public List<Point> ValidBindPoints = new List<Point>();
+
+        /// <summary>
+        /// Created up front, so it is not null unless a caller assigns null.
+        /// </summary>
+        public MapRegion BindRegion { get; set; } = new MapRegion();
+    }
+}
