@@ -57,3 +57,38 @@ namespace Library
         GemFull,
     }
 }
+
+namespace Library
+{
+    public enum Stat
+    {
+        None,
+        Light, Health, Mana, MaxAC, MaxMR, MinDC, MaxDC, MinMC, MaxMC, MinSC, MaxSC, Accuracy, Agility, AttackSpeed, Luck,
+        FireResistance, IceResistance, LightningAttack, LightningResistance, WindAttack, WindResistance, HolyResistance,
+        DarkResistance, LifeSteal, ExperienceRate, CriticalChance, MCPercent, DCPercent, SCPercent, PetDCPercent, RecallSet,
+        BaseExperienceRate, CriticalDamage, PhysicalResistance, EvasionChance, PoisonResistance,
+    }
+
+    public enum RefineQuality { Poor, Normal, Good, Rare, Masterpiece }
+
+    public enum LightSetting { Default, Night, Twilight, Light }
+
+    public enum FightSetting { None, Safe, Fight }
+
+    public enum SoundIndex { AbyssStart }
+
+    public enum RequiredClass { }
+    public enum MirClass { }
+    public enum MirDirection { }
+    public enum GridType { }
+    public enum ItemType { }
+    public enum NPCDialogType { }
+    public enum DisconnectReason { }
+    public enum ServerState { }
+    public enum HorseType { }
+    public enum MapIcon { }
+    public enum MovementEffect { }
+    public enum BonusType { }
+    public enum ReceiveType { }
+    public enum ActivityType { }
+}

@@ -1,5 +1,3 @@
-using Library.MyFont;
-using Library.MyIo;
 
 namespace Library.SystemModels
 {
@@ -565,7 +563,7 @@ namespace Library.SystemModels
         public int Amount { get; set; }
     }
     //移动点
-    public sealed class MovementInfo3
+    public sealed class MovementInfo
     {
        public String SMapName { get; set; }
        public Point SPoint { get; set; }//转置移动座标

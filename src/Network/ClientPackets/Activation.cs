@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// This carries an activation key and a checksum.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.Activation)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_Activation)]
     public sealed class Activation : Packet
     {
         public string ActivationKey { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// Both the current and the new password are sent in one message.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ChangePassword)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ChangePassword)]
     public sealed class ChangePassword : Packet
     {
         public string LoginID { get; set; }

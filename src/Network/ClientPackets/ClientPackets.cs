@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms.VisualStyles;
-using Library.MirData;
 using Library.MyDrawing;
 using Library.SystemModels;
 
 namespace Library.Network.ClientPackets
 {
     /// <summary>
-    /// Client-to-server packet: the MsgCode attribute ties the class to its ClientPacketIds value,
+    /// Client-to-server packet: the MsgCode attribute ties the class to its GameCode_CP value,
     /// so changing that value or the attribute changes what the server receives this packet as.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.HairChange)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_HairChange)]
     public sealed class HairChange : Packet
     {
         /// <summary>
@@ -23,7 +22,7 @@ namespace Library.Network.ClientPackets
         public Color HairColour { get; set; }
     }
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ArmourDye)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ArmourDye)]
     public sealed class ArmourDye : Packet
     {
         public Color ArmourColour { get; set; }
@@ -33,7 +32,7 @@ namespace Library.Network.ClientPackets
     /// and a null or empty string is passed on as it is.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.NameChange)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_NameChange)]
     public sealed class NameChange : Packet
     {
         public string Name { get; set; }
@@ -41,7 +40,7 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.FortuneCheck)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_FortuneCheck)]
     public sealed class FortuneCheck : Packet
     {
         public int ItemIndex { get; set; }
@@ -52,7 +51,7 @@ namespace Library.Network.ClientPackets
     /// TeleportQuest and FlyingTeleport with a FileName.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.TeleportRing)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_TeleportRing)]
     public sealed class TeleportRing : Packet
     {
         public Point Location { get; set; }
@@ -60,7 +59,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.TeleportQuest)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_TeleportQuest)]
     public sealed class TeleportQuest : Packet
     {
         public Point Location { get; set; }
@@ -73,14 +72,14 @@ namespace Library.Network.ClientPackets
     /// An empty packet: its MsgCode alone carries the request, so it has no fields to fill.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.JoinStarterGuild)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_JoinStarterGuild)]
     public sealed class JoinStarterGuild : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.JoinGuild)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_JoinGuild)]
     public sealed class JoinGuild : Packet
     {
         public string GuildName { get; set; }
@@ -91,7 +90,7 @@ namespace Library.Network.ClientPackets
     /// Index is a ushort here, so it holds 0 to 65535; a larger int would not fit without a cast.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.AgreeApplyJoinGuild)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_AgreeApplyJoinGuild)]
     public sealed class AgreeApplyJoinGuild : Packet
     {
         public ushort Index { get; set; }
@@ -102,7 +101,7 @@ namespace Library.Network.ClientPackets
     /// attribute would turn a rejection into an acceptance.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.RejectApplyJoinGuild)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_RejectApplyJoinGuild)]
     public sealed class RejectApplyJoinGuild : Packet
     {
         public ushort Index { get; set; }
@@ -112,7 +111,7 @@ namespace Library.Network.ClientPackets
     #region NPC
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.NPCAccessoryReset)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_NPCAccessoryReset)]
     public sealed class NPCAccessoryReset : Packet
     {
         public CellLinkInfo Cell { get; set; }
@@ -123,7 +122,7 @@ namespace Library.Network.ClientPackets
     /// each given as its own property.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.NPCWeaponCraft)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_NPCWeaponCraft)]
     public sealed class NPCWeaponCraft : Packet
     {
         public RequiredClass Class { get; set; }
@@ -137,7 +136,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.NPCGoodsIndex)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_NPCGoodsIndex)]
     public sealed class NPCGoodsIndex : Packet
     {
         public int Index { get; set; }
@@ -153,7 +152,7 @@ namespace Library.Network.ClientPackets
     /// LoginS.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.Servers)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_Servers)]
     public sealed class Servers : Packet
     {
         public int ServerId { get; set; }
@@ -167,7 +166,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.LoginS)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoginS)]
     public sealed class LoginS : Packet
     {
         public string LoginID { get; set; }
@@ -182,7 +181,7 @@ namespace Library.Network.ClientPackets
     /// cast.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.SelectZone)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SelectZone)]
     public sealed class SelectZone : Packet
     {
         public uint id { get; set; }
@@ -203,7 +202,7 @@ namespace Library.Network.ClientPackets
     /// ushort.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ServerConfiguration)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ServerConfiguration)]
     public sealed class ServerConfiguration : Packet
     {
         public ushort ServerID { get; set; }
@@ -215,65 +214,65 @@ namespace Library.Network.ClientPackets
     /// This Load* packet and the ones after it carry no Serializable attribute, unlike most packets
     /// in this file, so anything here that relies on that attribute does not apply to them.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.LoadMapInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadMapInfo)]
     public sealed class LoadMapInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadnPCInfos)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadnPCInfos)]
     public sealed class LoadnPCInfos : Packet
     {
         public ushort ServerID { get; set; }
     }
-    [MsgCode(Value = (short)ClientPacketIds.LoadItemInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadItemInfo)]
     public sealed class LoadItemInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
-    [MsgCode(Value = (short)ClientPacketIds.LoadMonsterInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadMonsterInfo)]
     public sealed class LoadMonsterInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadMagicInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadMagicInfo)]
     public sealed class LoadMagicInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadCompanionInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadCompanionInfo)]
     public sealed class LoadCompanionInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadCompanionLevelInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadCompanionLevelInfo)]
     public sealed class LoadCompanionLevelInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadCompanionSkillInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadCompanionSkillInfo)]
     public sealed class LoadCompanionSkillInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadCastleInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadCastleInfo)]
     public sealed class LoadCastleInfo : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadMapRegion)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadMapRegion)]
     public sealed class LoadMapRegion : Packet
     {
         public ushort ServerID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.LoadMovementInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadMovementInfo)]
     public sealed class LoadMovementInfo : Packet
     {
         public ushort ServerID { get; set; }
@@ -281,7 +280,7 @@ namespace Library.Network.ClientPackets
     /// <summary>
     /// The last of the Load* requests; each of them sends only the ServerID.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.LoadClientStoreInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoadClientStoreInfo)]
     public sealed class LoadClientStoreInfo : Packet
     {
         public ushort ServerID { get; set; }
@@ -292,7 +291,7 @@ namespace Library.Network.ClientPackets
     /// Type is sent alongside the two strings and is not checked or limited in this packet.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.PaySelect)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_PaySelect)]
     public sealed class PaySelect : Packet
     {
         public string appproductID { get; set; }
@@ -302,7 +301,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.EnterActivity)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_EnterActivity)]
 
     public sealed class EnterActivity : Packet
     {
@@ -314,7 +313,7 @@ namespace Library.Network.ClientPackets
     /// only the receiver can limit them.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenTreasure)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenTreasure)]
     public sealed class OpenTreasure : Packet
     {
         public int Count { get; set; }
@@ -322,91 +321,91 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenPrize)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenPrize)]
     public sealed class OpenPrize : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetVipGiftBagId)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetVipGiftBagId)]
     public sealed class GetVipGiftBagId : Packet
     {
         public int Id { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetVIPGiftBag)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetVIPGiftBag)]
     public sealed class GetVIPGiftBag : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetOnlineId)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetOnlineId)]
     public sealed class GetOnlineId : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetOnlineReward)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetOnlineReward)]
     public sealed class GetOnlineReward : Packet
     {
         public int onlineId { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetEveryDayGiftBagId)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetEveryDayGiftBagId)]
     public sealed class GetEveryDayGiftBagId : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetEveryDayGiftBagRewark)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetEveryDayGiftBagRewark)]
     public sealed class GetEveryDayGiftBagRewark : Packet
     {
         public int EveryDayGiftBagId { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetInvestment)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetInvestment)]
     public sealed class GetInvestment : Packet
     {
         public int Type { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetInvestmentInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetInvestmentInfo)]
     public sealed class GetInvestmentInfo : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetInvestmentInfoId)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetInvestmentInfoId)]
     public sealed class GetInvestmentInfoId : Packet
     {
         public int Id { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetPrivilege)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetPrivilege)]
     public sealed class GetPrivilege : Packet
     {
         public int Type { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetPrivilegeInfo)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetPrivilegeInfo)]
     public sealed class GetPrivilegeInfo : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetPrivilegeInfoId)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetPrivilegeInfoId)]
     public sealed class GetPrivilegeInfoId : Packet
     {
         public int Id { get; set; }
@@ -414,7 +413,7 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenTheWarehouse)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenTheWarehouse)]
 
     public sealed class OpenTheWarehouse : Packet
     {
@@ -422,7 +421,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenShoppSell)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenShoppSell)]
     public sealed class OpenShoppSell : Packet
     {
 
@@ -432,7 +431,7 @@ namespace Library.Network.ClientPackets
     /// belongs to.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenGamBox)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenGamBox)]
     public sealed class OpenGamBox : Packet
     {
         public int Slot { get; set; }
@@ -444,7 +443,7 @@ namespace Library.Network.ClientPackets
     /// The property is spelt Solt, and that is the name any code using this packet must use.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetGam)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetGam)]
     public sealed class GetGam : Packet
     {
         public int ItemId { get; set; }
@@ -455,13 +454,13 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetEveryGify)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetEveryGify)]
     public sealed class GetEveryGify : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.BuyEveryGift)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BuyEveryGift)]
     public sealed class BuyEveryGift : Packet
     {
         public int Id { get; set; }
@@ -474,7 +473,7 @@ namespace Library.Network.ClientPackets
     /// Carries a single code string as typed; empty or null values are not filtered here.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetGiftBuilder)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetGiftBuilder)]
     public sealed class GetGiftBuilder : Packet
     {
         public string code { get; set; }
@@ -483,13 +482,13 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetGemGify)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetGemGify)]
     public sealed class GetGemGify : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.BuyGemGift)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BuyGemGift)]
     public sealed class BuyGemGift : Packet
     {
         public int Id { get; set; }
@@ -497,21 +496,21 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetDailySignin)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetDailySignin)]
     public sealed class GetDailySignin : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetSignIn)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetSignIn)]
     public sealed class GetSignIn : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetRedPacket)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetRedPacket)]
     public sealed class GetRedPacket : Packet
     {
 
@@ -521,7 +520,7 @@ namespace Library.Network.ClientPackets
     /// IsAll is sent alongside Id; this packet does not say how the two interact.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.DrawRedPacket)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_DrawRedPacket)]
     public sealed class DrawRedPacket : Packet
     {
         public int Id { get; set; }
@@ -529,7 +528,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.SetZFBLogin)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SetZFBLogin)]
     public sealed class SetZFBLogin : Packet
     {
         public string ZFBLogin { get; set; }
@@ -541,7 +540,7 @@ namespace Library.Network.ClientPackets
     /// any of these.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.CarryOnShopSell)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_CarryOnShopSell)]
     public sealed class CarryOnShopSell : Packet
     {
         public List<CellLinkInfo> Links { get; set; }
@@ -552,7 +551,7 @@ namespace Library.Network.ClientPackets
     /// OneClickReceive is the one-click receive switch; FromSlot is sent alongside it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.TreasureReceiveItems)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_TreasureReceiveItems)]
     public sealed class TreasureReceiveItems : Packet
     {
         public bool OneClickReceive { get; set; } //一键接收开关
@@ -564,7 +563,7 @@ namespace Library.Network.ClientPackets
     /// code.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.selectStrengThen)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_selectStrengThen)]
     public sealed class selectStrengThen : Packet
     {
         public GridType GridType { get; set; }
@@ -572,7 +571,7 @@ namespace Library.Network.ClientPackets
     }
     
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.StrengThening)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_StrengThening)]
     public sealed class StrengThening : Packet
     {
         public GridType GridType { get; set; }
@@ -584,7 +583,7 @@ namespace Library.Network.ClientPackets
     /// that reads it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.WashingRefining)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_WashingRefining)]
     public sealed class WashingRefining : Packet
     {
         public GridType GridType { get; set; }
@@ -598,7 +597,7 @@ namespace Library.Network.ClientPackets
     /// any code that sets them must use them exactly as written.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.LockUp)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LockUp)]
     public sealed class LockUp : Packet
     {
         public int solt { get; set; }
@@ -610,7 +609,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.selectGemInlay)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_selectGemInlay)]
     public sealed class selectGemInlay : Packet
     {
         public GridType GridType { get; set; }
@@ -621,7 +620,7 @@ namespace Library.Network.ClientPackets
     /// The item to use is sent both by name and by slot, together with OperationType.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.openHole)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_openHole)]
     public sealed class openHole : Packet
     {
         public GridType GridType { get; set; }
@@ -637,7 +636,7 @@ namespace Library.Network.ClientPackets
     /// holeSlot picks the socket on the item that GridType and Slot point to.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.removeGem)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_removeGem)]
     public sealed class removeGem : Packet
     {
         public GridType GridType { get; set; }
@@ -646,7 +645,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ItemRecast)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ItemRecast)]
     public sealed class ItemRecast : Packet
     {
         public GridType GridType { get; set; }
@@ -656,14 +655,14 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.selectGem)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_selectGem)]
     public sealed class selectGem : Packet
     {
         public GridType GridType { get; set; }
         public int Slot { get; set; }
     }
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.MakeUpGem)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_MakeUpGem)]
     public sealed class MakeUpGem : Packet
     {
         public CellLinkInfo Link { get; set; }
@@ -674,7 +673,7 @@ namespace Library.Network.ClientPackets
     /// index and Recharge are both plain ints with no range limits in the packet.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.BuyGiftBag)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BuyGiftBag)]
     public sealed class BuyGiftBag : Packet
     {
         public int index { get; set; }
@@ -682,13 +681,13 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ClickRankingActivity)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ClickRankingActivity)]
     public sealed class ClickRankingActivity : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.GetReward)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GetReward)]
     public sealed class GetReward : Packet
     {
         public int select { get; set; }
@@ -696,13 +695,13 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ClickHotBloodedShacheng)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ClickHotBloodedShacheng)]
     public sealed class ClickHotBloodedShacheng : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.sendGuideToServer)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_sendGuideToServer)]
     public sealed class sendGuideToServer : Packet
     {
         public int GuideIndex { get; set; }
@@ -714,14 +713,14 @@ namespace Library.Network.ClientPackets
     /// MergeItem is sent alongside Index.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.WareHouseItems)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_WareHouseItems)]
     public sealed class WareHouseItems : Packet
     {
         public bool MergeItem { get; set; }
         public int Index { get; set; }
     }
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.BackPackItems)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BackPackItems)]
 
     public sealed class BackPackItems : Packet
     {
@@ -733,7 +732,7 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.OpenRoomChannel)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OpenRoomChannel)]
     public sealed class OpenRoomChannel : Packet
     {
     }
@@ -741,7 +740,7 @@ namespace Library.Network.ClientPackets
     /// The room password is held as plain text in a string property of the packet.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.CreateRoom)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_CreateRoom)]
     public sealed class CreateRoom : Packet
     {
         public string RoomName { get; set; }
@@ -753,7 +752,7 @@ namespace Library.Network.ClientPackets
     /// be carried again for each attempt to join.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.JoinRoom)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_JoinRoom)]
     public sealed class JoinRoom : Packet
     {
         public int RoomIndex { get; set; }
@@ -762,7 +761,7 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ExitRoom)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ExitRoom)]
     public sealed class ExitRoom : Packet
     {
         public int RoomIndex { get; set; }
@@ -770,19 +769,19 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.RefreshInventory)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_RefreshInventory)]
     public sealed class RefreshInventory : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.DailyTasks)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_DailyTasks)]
     public sealed class DailyTasks : Packet
     {
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.AllDelTreasureItems)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_AllDelTreasureItems)]
     public sealed class AllDelTreasureItems : Packet
     {
 
@@ -794,7 +793,7 @@ namespace Library.Network.ClientPackets
     /// IsBigFly is sent alongside them.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.FlyingTeleport)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_FlyingTeleport)]
     public sealed class FlyingTeleport : Packet
     {
         public Point Location { get; set; }
@@ -806,7 +805,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ClickBossCopy)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ClickBossCopy)]
     public sealed class ClickBossCopy : Packet
     {
 
@@ -814,7 +813,7 @@ namespace Library.Network.ClientPackets
 
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.EnterBossCopy)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_EnterBossCopy)]
     public sealed class EnterBossCopy : Packet
     {
         public int Index { get; set; }
@@ -822,7 +821,7 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ExitCurMap)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ExitCurMap)]
 
     public sealed class ExitCurMap : Packet
     {
@@ -834,7 +833,7 @@ namespace Library.Network.ClientPackets
     /// checks it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.Withdrawal)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_Withdrawal)]
     public sealed class Withdrawal : Packet
     {
         public ushort Id { get; set; }
@@ -847,21 +846,21 @@ namespace Library.Network.ClientPackets
     /// addressed by the new name.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.AddFriends)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_AddFriends)]
     public sealed class AddFriends : Packet
     {
         public string Name { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ApplyFriends)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ApplyFriends)]
     public sealed class ApplyFriends : Packet
     {
         public string Name { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.WithdrawFriends)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_WithdrawFriends)]
     public sealed class WithdrawFriends : Packet
     {
         public string Name { get; set; }
@@ -869,14 +868,14 @@ namespace Library.Network.ClientPackets
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.DeleteFriends)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_DeleteFriends)]
     public sealed class DeleteFriends : Packet
     {
         public string Name { get; set; }
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.DeleteBlack)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_DeleteBlack)]
     public sealed class DeleteBlack : Packet
     {
         public string Name { get; set; }
@@ -886,7 +885,7 @@ namespace Library.Network.ClientPackets
     /// index is a byte (0 to 255); Material may be null or empty, and the packet does not check it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.Synthesis)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_Synthesis)]
     public sealed class Synthesis : Packet
     {
         public byte index { get; set; }
@@ -898,14 +897,14 @@ namespace Library.Network.ClientPackets
     /// <summary>
     /// ActivityIcon has no Serializable attribute, unlike most of the packets around it.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.ActivityIcon)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_SP_ActivityIcon)]
     public sealed class ActivityIcon : Packet
     {
 
     }
 
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.AccessMountStore)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_AccessMountStore)]
     public sealed class AccessMountStore : Packet
     {
         public HorseType HorseType { get; set; }
@@ -915,7 +914,7 @@ namespace Library.Network.ClientPackets
     /// Sends the login ID, IP address, session, state, server, gate port and key together in one
     /// message.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.CheckingTOMKey)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_CheckingTOMKey)]
     public sealed class CheckingTOMKey : Packet
     {
         public string LoginID { get; set; }
@@ -938,38 +937,38 @@ namespace Library.Network.ClientPackets
     /// SessionID here is a ushort, so a ulong session value from the other packets would be cut
     /// down if it were cast to fit.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.LoginInfoDelete)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_LoginInfoDelete)]
     public sealed class LoginInfoDelete : Packet
     {
         public string LoginID { get; set; }
         public ushort SessionID { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.UpdateFriend)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_UpdateFriend)]
     public sealed class UpdateFriend : Packet
     {
          public byte Type { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.OneTouch)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_OneTouch)]
     public sealed class OneTouch : Packet
     {
         
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.SelectFlowerList)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SelectFlowerList)]
     public sealed class SelectFlowerList : Packet
     {
         
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.SelectFlowerGiftList)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SelectFlowerGiftList)]
     public sealed class SelectFlowerGiftList : Packet
     {
 
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.SelectFloristList)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SelectFloristList)]
     public sealed class SelectFloristList : Packet
     {
         
@@ -979,32 +978,32 @@ namespace Library.Network.ClientPackets
     /// Count is an int with no lower bound in the packet, so zero or negative counts reach the
     /// receiver unchanged.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.GiveFlower)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GiveFlower)]
     public sealed class GiveFlower : Packet
     {
         public string Name { get; set; }
         public int Count { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.Changebatch)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_Changebatch)]
     public sealed class Changebatch : Packet
     {
 
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.GiftRecordFlowe)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GiftRecordFlower)]
     public sealed class GiftRecordFlowe : Packet
     {
 
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.RewardRecordFlower)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_RewardRecordFlower)]
     public sealed class RewardRecordFlower : Packet
     {
 
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.SearchforPlayer)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_SearchforPlayer)]
     public sealed class SearchforPlayer : Packet
     {
         public string Name { get; set; }
@@ -1013,25 +1012,25 @@ namespace Library.Network.ClientPackets
     /// <summary>
     /// ID is a byte, so only values 0 to 255 can be sent.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.BuyFlower)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BuyFlower)]
     public sealed class BuyFlower : Packet
     {
         public byte ID { get; set;}
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.DayQuota)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_DayQuota)]
     public sealed class DayQuota : Packet
     {
 
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.BuyDayQuota)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_BuyDayQuota)]
     public sealed class BuyDayQuota : Packet
     {
         public byte Id { get; set; }
     }
 
-    [MsgCode(Value = (short)ClientPacketIds.TodayGiftRefresh)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ToDayGiftRefresh)]
     public sealed class TodayGiftRefresh : Packet
     {
         public int Count { get; set; }
@@ -1040,7 +1039,7 @@ namespace Library.Network.ClientPackets
     /// <summary>
     /// The property is spelt Fouces, and that is the name any code using this packet must use.
     /// </summary>
-    [MsgCode(Value = (short)ClientPacketIds.GameFocus)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_GameFocus)]
     public sealed class GameFocus : Packet
     {
         public bool Fouces { get; set; }

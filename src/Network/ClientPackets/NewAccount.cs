@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// CheckSum travels with the account fields in one message.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.NewAccount)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_NewAccount)]
     public sealed class NewAccount : Packet
     {
         public string LoginID { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// This has the same fields as RequestPasswordReset but a different code.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.RequestActivationKey)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_RequestActivationKey)]
     public sealed class RequestActivationKey : Packet
     {
         public string LoginID { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// Only the LoginID and CheckSum are sent.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.RequestPasswordReset)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_RequestPasswordReset)]
     public sealed class RequestPasswordReset : Packet
     {
         public string LoginID { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ClientPackets
     /// ResetKey is sent together with the new password.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ClientPacketIds.ResetPassword)]
+    [MsgCode(Value = (short)GameCode_CP.CMD_CP_ResetPassword)]
     public sealed class ResetPassword : Packet
     {
         public string ResetKey { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// This has no fields; the code alone is the request.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.CheckVersion)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_CheckVersion)]
     public sealed class CheckVersion : Packet
     {
     }

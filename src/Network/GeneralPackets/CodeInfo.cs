@@ -3,7 +3,7 @@ namespace Library.Network.GeneralPackets
     /// <summary>
     /// Id and SessionID are both ulong and sit next to the login data.
     /// </summary>
-    [MsgCode(Value = (short)GeneralPacketIds.CodeInfo)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_CodeInfo)]
     public sealed class CodeInfo : Packet
     {
         public ulong Id { get; set; }

@@ -5,7 +5,7 @@ namespace Library.Network.GeneralPackets
     /// <summary>
     /// This class is not sealed; it holds session, timing and ping fields.
     /// </summary>
-    [MsgCode(Value = (short)GeneralPacketIds.ConnectInfo)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_ConnectInfo)]
     public class ConnectInfo : Packet
     {
         public string LoginID { get; set; }

@@ -3,7 +3,7 @@ namespace Library.Network.GeneralPackets
     /// <summary>
     /// MaxCount and MaxCount1 are separate ushort values.
     /// </summary>
-    [MsgCode(Value = (short)GeneralPacketIds.Connected)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_Connected)]
     public sealed class Connected : Packet
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// This carries a single reason value.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.Disconnect)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_Disconnect)]
     public sealed class Disconnect : Packet
     {
         public DisconnectReason Reason { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// This has no fields; the code alone signals acceptance.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.GoodVersion)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_GoodVersion)]
     public sealed class GoodVersion : Packet
     {
     }

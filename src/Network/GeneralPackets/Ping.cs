@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// This has no fields; the code alone carries the ping.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.Ping)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_Ping)]
     public sealed class Ping : Packet
     {
     }

@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// Ping is an int, and TimeNow carries the sender's time.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.PingResponse)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_PingResponse)]
     public sealed class PingResponse : Packet
     {
         public int Ping { get; set; }

@@ -5,7 +5,7 @@ namespace Library.Network.GeneralPackets
     /// <summary>
     /// This list is null unless set.
     /// </summary>
-    [MsgCode(Value = (short)GeneralPacketIds.SenAnnounce)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Announce)]
     public sealed class SenAnnounce : Packet
     {
         public List<GAnnounce> Announce { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.GeneralPackets
     /// ServerID and LastServerID are separate ushort values.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)GeneralPacketIds.ServerInformation)]
+    [MsgCode(Value = (short)GameCodeGP.CMD_GP_ServerInformation)]
     public sealed class ServerInformation : Packet
     {
         public uint ID { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ActivityOpening)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ActivityOpening)]
     public sealed class ActivityOpening : Packet
     {
         public List<ActivityOpenState> openStates { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// IsOpen and Msg are sent together with the activity descriptor.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ActivityReminder)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ActivityReminder)]
     public sealed class ActivityReminder : Packet
     {
         public ActivityReminderOpen activity { get; set; }

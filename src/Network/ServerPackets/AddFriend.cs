@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// The list starts empty, never null, unless it is reassigned.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.AddFriend)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_AddFriend)]
     public sealed class AddFriend : Packet
     {
         public List<Friends> AddFriendList { get; set; } = new List<Friends>();

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// The list starts empty rather than null.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ApplyFriends)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ApplyFriends)]
     public sealed class ApplyFriends : Packet
     {
         public List<Friends> ApplyFriendsList { get; set; } = new List<Friends>();

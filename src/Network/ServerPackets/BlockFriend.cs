@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// The list starts empty rather than null.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.BlockFriend)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_BlockFriend)]
     public sealed class BlockFriend : Packet
     {
         public List<Friends> BlockFriendList { get; set; } = new List<Friends>();

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The name is paired with the monster id it belongs to.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.BossAffiliation)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_BossAffiliation)]
     public sealed class BossAffiliation : Packet
     {
         public string BossAffiliationName { get; set; }

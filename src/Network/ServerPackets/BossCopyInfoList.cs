@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set; an empty list means no entries.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.BossCopyInfoList)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_BossCopyInfoList)]
     public sealed class BossCopyInfoList : Packet
     {
         public List<ClientBossCopyInfo> ClientBossList { get; set; }

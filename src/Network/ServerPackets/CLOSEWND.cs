@@ -1,6 +1,6 @@
 namespace Library.Network.ServerPackets
 {
-    [MsgCode(Value = (short)ServerPacketIds.CLOSEWND)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_CLOSEWND)]
     public sealed class CLOSEWND : Packet
     {
         public string COMPOSE { get; set; }

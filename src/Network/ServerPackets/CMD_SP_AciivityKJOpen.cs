@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This wraps a single ActivityKJOpen value.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.CMD_SP_AciivityKJOpen)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_AciivityKJOpen)]
     public sealed class CMD_SP_AciivityKJOpen : Packet
     {
         public ActivityKJOpen InterfaceQuickOpen { get; set; }

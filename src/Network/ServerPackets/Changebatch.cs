@@ -5,7 +5,7 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// This list is null unless set.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.Changebatch)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Changebatch)]
     public sealed class Changebatch : Packet
     {
         public List<FlowerGiftListCharacter> CharacterList { get; set; }

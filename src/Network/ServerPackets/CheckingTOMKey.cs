@@ -5,7 +5,7 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// It carries session and login data along with TOMKey; it has no Serializable attribute.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.CheckingTOMKey)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_CheckingTOMKey)]
     public sealed class CheckingTOMKey : Packet
     {
         public string LoginID { get; set; }

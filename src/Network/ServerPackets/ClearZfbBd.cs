@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields; the code alone carries the request.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ClearZfbBd)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ClearZfbBd)]
     public sealed class ClearZfbBd : Packet
     {
     }

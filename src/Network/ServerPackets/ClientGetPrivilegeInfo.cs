@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// The name starts with Client, but the type sits in the server packets namespace.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ClientGetPrivilegeInfo)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ClientGetPrivilegeInfo)]
     public sealed class ClientGetPrivilegeInfo : Packet
     {
         public List<ClientPrivilegeInfo> ClientPrivilegeInfoList { get; set; }

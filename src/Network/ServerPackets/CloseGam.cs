@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields; the code alone signals the close.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.CloseGam)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_CloseGam)]
     public sealed class CloseGam : Packet
     {
     }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.Companions)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Companions)]
     public sealed class Companions : Packet
     {
         public List<ClientUserCompanion> Companion { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// FirstInto is an int flag sent alongside the room data.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.CreateRoom)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_CreateRoom)]
     public sealed class CreateRoom : Packet
     {
         public ClientRoomInfo newRoom { get; set; }

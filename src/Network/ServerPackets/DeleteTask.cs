@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// Index is a ushort, so task indexes above 65535 cannot be sent.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.DeleteTask)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_DeleteTask)]
     public sealed class DeleteTask : Packet
     {
         public ushort Index { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The list starts empty; its entries are ushort values.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.EquipSynthesis)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_EquipSynthesis)]
     public sealed class EquipSynthesis : Packet
     {
         public List<ushort> UserItemList { get; set; } = new List<ushort>();

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the name of the one who left.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.ExitRoom)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ExitRoom)]
     public sealed class ExitRoom : Packet
     {
         public string ExitName { get; set; }

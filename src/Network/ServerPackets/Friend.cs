@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields; the code alone carries the meaning.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.Friend)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Friend)]
     public sealed class Friend : Packet
     {
     }

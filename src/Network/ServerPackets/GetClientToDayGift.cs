@@ -5,10 +5,10 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// JtCount is an int sent alongside the list.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.GetClientToDayGift)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_ToDayGift)]
     public sealed class GetClientToDayGift : Packet
     {
-        public List<ClientTodayGift> ClientToDayGift { get; set; }
+        public List<TodayGift> ClientToDayGift { get; set; }
         public int JtCount { get; set; }
     }
 }

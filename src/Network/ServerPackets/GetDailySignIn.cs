@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// DailyDay and DailyDayCount are separate ints sent next to the sign-in list.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetDailySignIn)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetDailySignIn)]
     public sealed class GetDailySignIn : Packet
     {
         public bool IsSignin { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This has the same element type as GetEveryGiftBag but a different code.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetGemGiftBag)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetGemGiftBag)]
     public sealed class GetGemGiftBag : Packet
     {
         public List<Library.SystemModels.ClientGiftBag> GemClientGiftBagList { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries a single flag.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetInvestment)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetInvestment)]
     public sealed class GetInvestment : Packet
     {
         public bool IsGet { get; set; }

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetInvestmentInfo)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetInvestmentInfo)]
     public sealed class GetInvestmentInfo : Packet
     {
         public List<ClientInvestmentInfo> ClientInvestmentInfoList { get; set; }

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless the sender assigns it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetItemActivy)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetItemActivy)]
     public sealed class GetItemActivy : Packet
     {
         public List<ClientItemActivyInfo> ClientGetItemActivy { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The card day counts are ints; IsCk and IsSd are separate flags.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetPrivilegeDays)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetPrivilegeDays)]
     public sealed class GetPrivilegeDays : Packet
     {
         public int silverCardDays { get; set; }

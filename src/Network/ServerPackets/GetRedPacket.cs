@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This wraps a single PacketData value.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.GetRedPacket)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_GetRedPacket)]
     public sealed class GetRedPacket : Packet
     {
         public PacketData Packetdata { get; set; }

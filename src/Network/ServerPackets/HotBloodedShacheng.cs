@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The three statue entries are sent separately and any of them may be null.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.HotBloodedShacheng)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_HotBloodedShacheng)]
     public sealed class HotBloodedShacheng : Packet
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the flag.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.IsGlobalGM)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_IsGlobalGM)]
     public sealed class IsGlobalGM : Packet
     {
         public bool IsGM { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the open flag for the ranking activity.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.IsOpenRankingActivity)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_IsOpenRankingActivity)]
     public sealed class IsOpenRankingActivity : Packet
     {
         public bool IsOpen { get; set; }

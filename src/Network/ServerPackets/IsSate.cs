@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the IsCode flag.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.IsSate)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_IsSate)]
     public sealed class IsSate : Packet
     {
         public bool IsCode { get; set; }

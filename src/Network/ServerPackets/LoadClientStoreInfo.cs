@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The MsgCode value ties this type to its message code; changing it breaks the mapping on both
     /// ends.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.LoadClientStoreInfo)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_LoadClientStoreInfo)]
     public sealed class LoadClientStoreInfo : Packet
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// Index and Lock together say which stat is toggled and in which direction.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.LockStatGold)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_LockStatGold)]
     public sealed class LockStatGold : Packet
     {
         public int lockstatGold { get; set; }

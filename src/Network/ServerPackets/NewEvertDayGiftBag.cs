@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.NewEvertDayGiftBag)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_NewEvertDayGiftBag)]
     public sealed class NewEvertDayGiftBag : Packet
     {
         public List<ClientEveryDayGiftBag> clientEveryDayGiftBags { get; set; }

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set; a receiver must handle null.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.NewGetVIPGiftBag)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_NewGetVIPGiftBag)]
     public sealed class NewGetVIPGiftBag : Packet
     {
         public List<ClientVIPGiftBag> ClientVIPGiftBag { get; set; }

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// Seconds is a long count sent next to the reward list.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.NewOnlineRewak)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_NewOnlineRewak)]
     public sealed class NewOnlineRewak : Packet
     {
         public List<ClientOnlineRewardsInfo> ClientOnlineRewardInfos { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields; the code alone signals the condition.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.NotSilverCardCard)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_NotSilverCardCard)]
     public sealed class NotSilverCardCard : Packet
     {
     }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the OnlineId.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.OnlineReward)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_OnlineReward)]
     public sealed class OnlineReward : Packet
     {
         public int OnlineId { get; set; }

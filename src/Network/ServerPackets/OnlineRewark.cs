@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// It shares its element type with NewOnlineRewak, which also adds Seconds.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.OnlineRewark)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_OnlineRewark)]
     public sealed class OnlineRewark : Packet
     {
         public List<ClientOnlineRewardsInfo> ClientOnlineRewardInfos { get; set; }

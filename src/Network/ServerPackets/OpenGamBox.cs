@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The item ids arrive as a single string, not a list.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.OpenGamBox)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_OpenGamBox)]
     public sealed class OpenGamBox : Packet
     {
         public string itemIds { get; set; }

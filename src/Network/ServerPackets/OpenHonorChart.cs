@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// EndTime is a DateTime while the other time fields are display strings.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.OpenHonorChart)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_OpenHonorChart)]
     public sealed class OpenHonorChart : Packet
     {
         public string HonorWeek { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields; the code alone triggers the action.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.OpenShoppSell)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_OpenShoppSell)]
     public sealed class OpenShoppSell : Packet
     {
     }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries only the payID as an int.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.PayRecord)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_PayRecord)]
     public sealed class PayRecord : Packet
     {
         public int payID { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The two lists are parallel, so they should keep matching lengths and order.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.PrizeItemName)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_PrizeItemName)]
     public sealed class PrizeItemName : Packet
     {
         public List<string> PrizeNameList { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This list of ints is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.PrizeShow)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_PrizeShow)]
     public sealed class PrizeShow : Packet
     {
         public List<int> PrizeShowList { get; set; }

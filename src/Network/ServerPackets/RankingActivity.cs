@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// IsCurrentWeek says which week the ranking info belongs to.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.RankingActivity)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_RankingActivity)]
     public sealed class RankingActivity : Packet
     {
         public ClientRankingActivityInfo ClientRanking { get; set; }

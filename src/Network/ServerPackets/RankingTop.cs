@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The list is null unless set; the other fields are sent alongside it.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.RankingTop)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_RankingTop)]
     public sealed class RankingTop : Packet
     {
         public List<ClientActiveRankInfo> RankTopList { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// It starts as an empty list, so readers never see null unless it is reassigned.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.RefreshInventory)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_RefreshInventory)]
     public sealed class RefreshInventory : Packet
     {
         public List<ClientUserItem> Items { get; set; } = new List<ClientUserItem>();

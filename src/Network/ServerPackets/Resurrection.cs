@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// Both counts are bytes, so they cannot exceed 255; price is a long.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.Resurrection)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Resurrection)]
     public sealed class Resurrection : Packet
     {
         public byte Frequency { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The room list starts empty rather than null.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.RoomList)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_RoomList)]
     public sealed class RoomList : Packet
     {
         public int OpenRoom { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// Num is a long while GiftedNum is Int16; their ranges differ.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.SelectFlowerGiftList)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_SelectFlowerGiftList)]
     public sealed class SelectFlowerGiftList : Packet
     {
         public string Item { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// <summary>
     /// Num is Int16, so values above 32767 do not fit.
     /// </summary>
-    [MsgCode(Value = (short)ServerPacketIds.SelectFlowerList)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_SelectFlowerList)]
     public sealed class SelectFlowerList : Packet
     {
         public string ActivityTime { get; set; }

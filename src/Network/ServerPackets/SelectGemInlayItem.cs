@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// Type and Slot locate the target item; stoneItems lists candidate gems.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.SelectGemInlayItem)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_SelectGemInlayItem)]
     public sealed class SelectGemInlayItem : Packet
     {
         public int InfoIndex { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// Old and new stat lists are sent side by side so both can be shown.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.SelectWashItem)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_SelectWashItem)]
     public sealed class SelectWashItem : Packet
     {
         public int InfoIndex { get; set; }

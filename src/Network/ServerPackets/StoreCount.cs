@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// Count is a long, so it can exceed the int range of Index.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.StoreCount)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_Sp_StoreCount)]
     public sealed class StoreCount : Packet
     {
         public int Index { get; set; }

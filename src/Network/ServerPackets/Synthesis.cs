@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// The three titles are separate strings sent with the material list.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.Synthesis)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Synthesis)]
     public sealed class Synthesis : Packet
     {
         public int EquidItem { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This carries one quest's state, unlike TaskStarted, which sends a whole list.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.TaskProgress)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_TaskProgress)]
     public sealed class TaskProgress : Packet
     {
         public MainQuest mainQuest { get; set; }

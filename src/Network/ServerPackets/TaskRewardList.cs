@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// The reward list and the task texts travel together, so one message fills a whole task view.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.TaskRewardList)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_TaskRewardList)]
     public sealed class TaskRewardList : Packet
     {
         public ushort NpcID { get; set; }

@@ -8,7 +8,7 @@ namespace Library.Network.ServerPackets
     /// This carries the full list of started quests in one message.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.TaskStarted)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_TaskStarted)]
     public sealed class TaskStarted : Packet
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// Grid and Slot together address the changed item; Slot alone is ambiguous.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.UpdateItem)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_UpdateItem)]
     public sealed class UpdateItem : Packet
     {
         public GridType Grid { get; set; }

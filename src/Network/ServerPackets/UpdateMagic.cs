@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// IsDelAll is an int sent together with a single Magic entry.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.UpdateMagic)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_UpdateMagic)]
     public sealed class UpdateMagic : Packet
     {
         public int IsDelAll { get; set; }

@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This list is null unless set.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.UpdateMount)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_Mounts)]
     public sealed class UpdateMount : Packet
     {
         public List<HorseType> HorseList { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields, so the message code alone is the signal.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.UpdatePath)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_UpdatePath)]
     public sealed class UpdatePath : Packet
     {
     }

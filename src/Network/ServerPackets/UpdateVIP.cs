@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The total is a long while the level is an int; the two ranges are independent.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.UpdateVIP)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_UpdateVIP)]
     public sealed class UpdateVIP : Packet
     {
         public long TotalRechargeAmount { get; set; }

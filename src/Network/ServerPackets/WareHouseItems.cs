@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// This is the same shape as TreasureItems but carries a different message code.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.WareHouseItems)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_WareHouseItems)]
     public sealed class WareHouseItems : Packet
     {
         public List<ClientUserItem> WareHouseItemsList { get; set; }

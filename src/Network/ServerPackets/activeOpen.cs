@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The message pairs an activity id with its open state and a seconds value.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.activeOpen)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_activeOpen)]
     public sealed class activeOpen : Packet
     {
         public int activeID { get; set; }

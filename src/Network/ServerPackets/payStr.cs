@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries a single free-form string.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.payStr)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_payStr)]
     public sealed class payStr : Packet
     {
         public string str { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has the same shape as payStr but a different message code.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.redPacket)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_RedPacket)]
     public sealed class redPacket : Packet
     {
         public string str { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// The gem item is sent together with its grid location.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.selectGem)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_selectGem)]
     public sealed class selectGem : Packet
     {
         public ClientUserItem gemItem { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This has no fields, so the message code alone carries the meaning.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.selectGemIsEmpty)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_selectGemIsEmpty)]
     public sealed class selectGemIsEmpty : Packet
     {
     }

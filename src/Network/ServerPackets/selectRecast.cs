@@ -7,7 +7,7 @@ namespace Library.Network.ServerPackets
     /// Type and Slot locate the item being recast; currentItem carries its data.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.selectRecast)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_selectRecast)]
     public sealed class selectRecast : Packet
     {
         public int InfoIndex { get; set; }

@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// GridType and Slot together locate the item this strengthen data refers to.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.selectStrengThen)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_selectStrengThen)]
     public sealed class selectStrengThen : Packet
     {
         public ClientStrengThen clientStrengThen { get; set; }

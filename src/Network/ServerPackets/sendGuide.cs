@@ -6,7 +6,7 @@ namespace Library.Network.ServerPackets
     /// This carries a single guide index as an int.
     /// </summary>
     [Serializable]
-    [MsgCode(Value = (short)ServerPacketIds.sendGuide)]
+    [MsgCode(Value = (short)GameCodeSP.CMD_SP_sendGuide)]
     public sealed class sendGuide : Packet
     {
         public int GuideIndex { get; set; }
