@@ -78,9 +78,9 @@ namespace Library.SystemModels
             giftBag.RechargeID = clientGiftBag.RechargeID;
             giftBag.LimitCount = clientGiftBag.LimitCount;
             giftBag.EquipImgIndex = clientGiftBag.EquipImgIndex;
+            giftBag.state = clientGiftBag.state;
 
-            // state is not copied and stays 0. The client's BuyCount has no matching field here
-            // and is dropped.
+            // The client's BuyCount has no matching field here and is dropped.
             Globals.GiftBagList.Add(giftBag);
         }
     }

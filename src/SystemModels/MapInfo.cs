@@ -67,9 +67,8 @@ namespace Library.SystemModels
         public void ToMapInfo(string[] namePartL, string[] attributePart, ref List<MapInfo> mapInfoList, int MiniMapId, ref Dictionary<string, MapInfo> Map, Dictionary<string, ArrayList> guard, List<MonsterInfo> monsterInfoList)
         {
             MapInfo info = new MapInfo();
-            // Index is read before the new entry is added, so it equals the list count minus one
-            // at the time of the call.
-            info.Index = mapInfoList.Count - 1;
+            // The index is the map's place in the list once it is added.
+            info.Index = mapInfoList.Count;
             info.FileName = namePartL[0];
             info.Description = namePartL[1];
             info.mapType = Convert.ToInt32(namePartL[2]);
@@ -370,6 +369,7 @@ namespace Library.SystemModels
                 Description = clientMAPInfo.Description,
                 MiniMap = clientMAPInfo.MiniMap,
                 Light = clientMAPInfo.Light,
+                Fight = clientMAPInfo.Fight,
 
                 AllowRT = clientMAPInfo.AllowRT,
                 SkillDelay = clientMAPInfo.SkillDelay,

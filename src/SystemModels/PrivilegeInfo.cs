@@ -30,10 +30,6 @@ namespace Library.SystemModels
         /// </summary>
         public int State { get; set; }
 
-        /// <summary>
-        /// State is not copied, so every stored entry keeps the default of 0, which is neither of
-        /// the 1 or 2 values the comment lists.
-        /// </summary>
         public void ToClientPrivilegeInfo(ClientPrivilegeInfo client)
         {
             Globals.privilegeInfosList.Add(new PrivilegeInfo()
@@ -42,7 +38,8 @@ namespace Library.SystemModels
                 Type = client.Type,
                 Condition = client.Condition,
                 ItemId = client.ItemId,
-                Supplementary = client.Supplementary
+                Supplementary = client.Supplementary,
+                State = client.State
             });
         }
     }
