@@ -176,14 +176,14 @@ namespace Library
                 string name = reader.GetName(i);
                 if (name == field) return i;
             }
-          return 1;
+          return -1;
         }
         
         public static string MidStrEx(string str, string stra, string strg)
         {
             int num = str.IndexOf(stra);
             int length = stra.Length;
-            int num2 = str.IndexOf(strg);
+            int num2 = num == -1 ? -1 : str.IndexOf(strg, num + length);
             if (num != -1 && num2 != -1)
             {
                 string result = str.Substring(num + length, num2 - (num + length));
@@ -207,7 +207,7 @@ namespace Library
             BinaryFormatter bf = new BinaryFormatter();
             MemoryStream ms = new MemoryStream();
             bf.Serialize(ms, data);
-            return ms.GetBuffer();
+            return ms.ToArray();
         }
         /// <summary>
         /// 反序列化

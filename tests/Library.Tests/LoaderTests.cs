@@ -100,6 +100,16 @@ namespace Library.Tests
 
             CompanionSkillInfo skill = Assert.Single(list);
             Assert.Equal((5, Stat.MaxDC, 30, 40), (skill.Level, skill.StatType, skill.MaxAmount, skill.Weight));
+
+            // A missing column is not found, rather than read from another one.
+            table.Columns.Remove("Weight");
+            using (IDataReader reader = table.CreateDataReader())
+            {
+                reader.Read();
+                Assert.Equal(-1, Globals.GetFieldID("Weight", reader));
+                Assert.Throws<ArgumentOutOfRangeException>(() => new CompanionSkillInfo().ToCompanionSkillInfo(reader, ref list));
+            }
+            Assert.Single(list);
         }
 
         static int next;
