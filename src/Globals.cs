@@ -1,4 +1,4 @@
-using Library.MyDrawing;
+using System.Drawing;
 using Library.SystemModels;
 using System;
 using System.Collections.Generic;

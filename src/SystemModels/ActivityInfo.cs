@@ -27,7 +27,7 @@ namespace Library.SystemModels
 
         public string MapName { get; set; }
 
-        public Library.MyDrawing.Point MapLocaltion { get; set; }
+        public System.Drawing.Point MapLocaltion { get; set; }
 
         public bool IsActiveOpen { get; set; }
 

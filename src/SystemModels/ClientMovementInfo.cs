@@ -1,6 +1,6 @@
 using System;
 
-using Library.MyDrawing;
+using System.Drawing;
 
 namespace Library.SystemModels
 {

@@ -5,7 +5,7 @@ namespace Library.SystemModels
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
-    using Library.MyDrawing;
+    using System.Drawing;
 
     [Serializable]
     public sealed class MapInfo

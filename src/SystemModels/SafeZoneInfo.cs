@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Library.MyDrawing;
+using System.Drawing;
 
 namespace Library.SystemModels
 {

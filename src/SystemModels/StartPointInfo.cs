@@ -1,4 +1,4 @@
-using Library.MyDrawing;
+using System.Drawing;
 
 namespace Library.SystemModels
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms.VisualStyles;
-using Library.MyDrawing;
+using System.Drawing;
 using Library.SystemModels;
 
 namespace Library.Network.ClientPackets

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Library.MyDrawing;
+using System.Drawing;
 
 namespace Library.Network.ServerPackets
 {
