@@ -179,15 +179,14 @@ namespace Library
           return -1;
         }
         
-        public static string MidStrEx(string str, string stra, string strg)
+        public static string MidStrEx(string str, string startMarker, string endMarker)
         {
-            int num = str.IndexOf(stra);
-            int length = stra.Length;
-            int num2 = num == -1 ? -1 : str.IndexOf(strg, num + length);
-            if (num != -1 && num2 != -1)
+            int start = str.IndexOf(startMarker);
+            int length = startMarker.Length;
+            int end = start == -1 ? -1 : str.IndexOf(endMarker, start + length);
+            if (start != -1 && end != -1)
             {
-                string result = str.Substring(num + length, num2 - (num + length));
-                return result;
+                return str.Substring(start + length, end - (start + length));
             }
             return str;
         }
@@ -217,8 +216,6 @@ namespace Library
             BinaryFormatter binaryFormatter = new BinaryFormatter() ;
 
             MemoryStream ms = new MemoryStream(data);
-
-            data = null;
 
             return binaryFormatter.Deserialize(ms);
         }
@@ -250,9 +247,7 @@ namespace Library
             {
                 using (XmlReader reader = XmlReader.Create(stream))
                 {
-                    object obj1 = xsr.Deserialize(reader);
-
-                    obj = (T)obj1;
+                    obj = (T)xsr.Deserialize(reader);
                 }
             }
 
@@ -261,7 +256,7 @@ namespace Library
         /// <returns>json数据格式的字符串</returns>
         public static string DictionaryToJson(Dictionary<string,bool> dic)
         {
-            System.Web.Script.Serialization.JavaScriptSerializer jss = new System.Web.Script.Serialization.JavaScriptSerializer();
+            JavaScriptSerializer jss = new JavaScriptSerializer();
             try
             {
                 return jss.Serialize(dic);
@@ -288,7 +283,7 @@ namespace Library
         }
         public static string DictionaryIntToJson(Dictionary<string, int> dic)
         {
-            System.Web.Script.Serialization.JavaScriptSerializer jss = new System.Web.Script.Serialization.JavaScriptSerializer();
+            JavaScriptSerializer jss = new JavaScriptSerializer();
             try
             {
                 return jss.Serialize(dic);
@@ -427,28 +422,23 @@ namespace Library
 
         public static ItemInfo GetItemInfo(int ItemIndex)
         {
-            ItemInfo itemInfo = ItemInfoList.First(x => x.Index == ItemIndex);
-            return itemInfo;
+            return ItemInfoList.First(x => x.Index == ItemIndex);
         }
         public static ItemInfo GetItemInfo(string ItemName)
         {
-            ItemInfo itemInfo = ItemInfoList.First(x => x.ItemName == ItemName);
-            return itemInfo;
+            return ItemInfoList.First(x => x.ItemName == ItemName);
         }
         public static MagicInfo GetMagicInfo(int MagicIndex)
         {
-            MagicInfo magincInfo = MagicInfoList.FirstOrDefault(x => x.Index == MagicIndex);
-            return magincInfo;
+            return MagicInfoList.FirstOrDefault(x => x.Index == MagicIndex);
         }
         public static QuestInfo GetQuestInfo(int QuestIndex)
         {
-            QuestInfo questInfo = QuestInfoList.FirstOrDefault(x => x.Index == QuestIndex);
-            return questInfo;
+            return QuestInfoList.FirstOrDefault(x => x.Index == QuestIndex);
         }
         public static QuestTask GetQuestTask(int TaskIndex)
         {
-            QuestTask questTask = QuestTaskList.FirstOrDefault(x => x.Index == TaskIndex);
-            return questTask;
+            return QuestTaskList.FirstOrDefault(x => x.Index == TaskIndex);
         }
     }
 }
