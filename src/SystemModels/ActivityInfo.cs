@@ -43,18 +43,18 @@ namespace Library.SystemModels
         {
             // MapName, MapLocaltion, IsActiveOpen, ActiveButton and ClickButton are not in the
             // client copy, so they stay at their defaults.
-            ActivityInfo Temp = new ActivityInfo();
+            ActivityInfo info = new ActivityInfo();
 
-            Temp.ID = clientActivityInfo.ID;
-            Temp.Name = clientActivityInfo.Name;
-            Temp.Type = clientActivityInfo.Type;
-            Temp.Days = clientActivityInfo.Days;
-            Temp.Times = clientActivityInfo.Times;
-            Temp.Level = clientActivityInfo.Level;
-            Temp.Explanation = clientActivityInfo.Explanation;
-            Temp.Rule = clientActivityInfo.Rule;
-            Temp.Rewards = clientActivityInfo.Rewards;
-            Globals.ActivityInfoList.Add(Temp);
+            info.ID = clientActivityInfo.ID;
+            info.Name = clientActivityInfo.Name;
+            info.Type = clientActivityInfo.Type;
+            info.Days = clientActivityInfo.Days;
+            info.Times = clientActivityInfo.Times;
+            info.Level = clientActivityInfo.Level;
+            info.Explanation = clientActivityInfo.Explanation;
+            info.Rule = clientActivityInfo.Rule;
+            info.Rewards = clientActivityInfo.Rewards;
+            Globals.ActivityInfoList.Add(info);
         }
 
     }

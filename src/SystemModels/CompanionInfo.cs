@@ -20,19 +20,19 @@ namespace Library.SystemModels
         /// </summary>
         public void ToCompanionInfo(ClientCompanionInfo clientCompanionInfo)
         {
-            CompanionInfo Temp = new CompanionInfo();
+            CompanionInfo info = new CompanionInfo();
 
-            Temp.Index = clientCompanionInfo.Index;
+            info.Index = clientCompanionInfo.Index;
 
             // The client copy carries only a monster name. The first exact name match is taken, or
             // null when none matches, so Globals.MonsterInfoList must be filled first.
-            Temp.MonsterInfo = Globals.MonsterInfoList.FirstOrDefault(x => x.MonsterName == clientCompanionInfo.MonsterInfo);
+            info.MonsterInfo = Globals.MonsterInfoList.FirstOrDefault(x => x.MonsterName == clientCompanionInfo.MonsterInfo);
 
-            Temp.Price = clientCompanionInfo.Price;
+            info.Price = clientCompanionInfo.Price;
 
-            Temp.Available = clientCompanionInfo.Available;
+            info.Available = clientCompanionInfo.Available;
 
-            Globals.CompanionInfoList.Add(Temp);
+            Globals.CompanionInfoList.Add(info);
         }
     }
 

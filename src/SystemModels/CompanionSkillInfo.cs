@@ -23,28 +23,28 @@ namespace Library.SystemModels
         public void ToCompanionSkillInfo(IDataReader reader, ref List<CompanionSkillInfo> companionSkillInfoList)
         {
             // Neither overload sets Index, so it stays 0.
-            CompanionSkillInfo Temp = new CompanionSkillInfo();
+            CompanionSkillInfo info = new CompanionSkillInfo();
 
             // Each column must hold a non-null int. Otherwise the unboxing cast throws
             // InvalidCastException, for example on DBNull or a long.
-            Temp.Level = (int)reader[Globals.GetFieldID("FTB_Level", reader)];
-            Temp.StatType = (Stat)(int)reader[Globals.GetFieldID("StatType", reader)];
-            Temp.MaxAmount = (int)reader[Globals.GetFieldID("MaxAmount", reader)];
-            Temp.Weight = (int)reader[Globals.GetFieldID("Weight", reader)];
+            info.Level = (int)reader[Globals.GetFieldID("FTB_Level", reader)];
+            info.StatType = (Stat)(int)reader[Globals.GetFieldID("StatType", reader)];
+            info.MaxAmount = (int)reader[Globals.GetFieldID("MaxAmount", reader)];
+            info.Weight = (int)reader[Globals.GetFieldID("Weight", reader)];
 
-            companionSkillInfoList.Add(Temp);
+            companionSkillInfoList.Add(info);
         }
 
         public void ToCompanionSkillInfo(ClientCompanionSkillInfo clientCompanionSkillInfo)
         {
-            CompanionSkillInfo Temp = new CompanionSkillInfo();
+            CompanionSkillInfo info = new CompanionSkillInfo();
 
-            Temp.Level = clientCompanionSkillInfo.Level;
-            Temp.StatType = clientCompanionSkillInfo.StatType;
-            Temp.MaxAmount = clientCompanionSkillInfo.MaxAmount;
-            Temp.Weight = clientCompanionSkillInfo.Weight;
+            info.Level = clientCompanionSkillInfo.Level;
+            info.StatType = clientCompanionSkillInfo.StatType;
+            info.MaxAmount = clientCompanionSkillInfo.MaxAmount;
+            info.Weight = clientCompanionSkillInfo.Weight;
 
-            Globals.CompanionSkillInfoList.Add(Temp);
+            Globals.CompanionSkillInfoList.Add(info);
         }
     }
 

@@ -25,35 +25,35 @@ namespace Library.SystemModels
         /// an empty result. Each entry must be a string with at least five fields, or the cast or
         /// indexing throws.
         /// </summary>
-        internal static List<GuardInfo> ToGuards(ArrayList arrayList, MapInfo map, List<MonsterInfo> monsterInfoList)
+        internal static List<GuardInfo> ToGuards(ArrayList guardLines, MapInfo map, List<MonsterInfo> monsterInfoList)
         {
-            List<SystemModels.GuardInfo> Temp = new List<GuardInfo>();
+            List<GuardInfo> guards = new List<GuardInfo>();
 
-            for (int i = 0; i < arrayList.Count; i++)
+            for (int i = 0; i < guardLines.Count; i++)
             {
-                string[] line = ((string)arrayList[i]).Split(',');
+                string[] line = ((string)guardLines[i]).Split(',');
 
                 // Index is never set here and stays 0.
-                SystemModels.GuardInfo Create = new GuardInfo();
+                GuardInfo guard = new GuardInfo();
 
-                Create.Map = map;
+                guard.Map = map;
 
                 // Field 1 is never read. An unmatched name leaves Monster null.
-                Create.Monster = monsterInfoList.FirstOrDefault(x => x.MonsterName == line[0]);
+                guard.Monster = monsterInfoList.FirstOrDefault(x => x.MonsterName == line[0]);
                 
                 // If the last three fields are 120,85,2, the guard gets X 120, Y 85 and direction
                 // value 2. Non-numeric text throws FormatException, and a direction above 255
                 // throws OverflowException.
-                Create.X = int.Parse(line[2]);
+                guard.X = int.Parse(line[2]);
 
-                Create.Y = int.Parse(line[3]);
+                guard.Y = int.Parse(line[3]);
 
-                Create.Direction = (MirDirection)byte.Parse(line[4]);
+                guard.Direction = (MirDirection)byte.Parse(line[4]);
 
-                Temp.Add(Create);
+                guards.Add(guard);
             }
 
-            return Temp;
+            return guards;
         }
     }
 }
