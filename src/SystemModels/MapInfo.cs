@@ -76,7 +76,7 @@ namespace Library.SystemModels
            
             info.Light = GetMapLights(attributePart);
      
-            info.Fight = Fights(attributePart);
+            info.Fight = GetFight(attributePart);
             info.AllowRT = GetAllowRT(attributePart);
             info.SkillDelay = 0;
 
@@ -128,49 +128,46 @@ namespace Library.SystemModels
         {
             // A missing tag or an unparsable value both give 0. Only the first MONSTERDAMAGE tag
             // is read.
-            int _KMonsterDamage = 0;
+            int monsterDamage = 0;
             foreach (string item in attributePart)
             {
                 if (item.ToUpper().StartsWith("MONSTERDAMAGE"))
                 {
-                    string _tempStr = Globals.MidStrEx(item, "(", ")");
-                    int.TryParse(_tempStr, out _KMonsterDamage);
+                    int.TryParse(Globals.MidStrEx(item, "(", ")"), out monsterDamage);
                     break;
                 }
             }
-            return _KMonsterDamage;
+            return monsterDamage;
         }
         private int GetKMonsterHealth(string[] attributePart)
         {
             // A missing tag or an unparsable value both give 0. Only the first MONSTERHEALTH tag
             // is read.
-            int _KMonsterHealth = 0;
+            int monsterHealth = 0;
             foreach (string item in attributePart)
             {
                 if (item.ToUpper().StartsWith("MONSTERHEALTH"))
                 {
-                    string _tempStr = Globals.MidStrEx(item, "(", ")");
-                    int.TryParse(_tempStr, out _KMonsterHealth);
+                    int.TryParse(Globals.MidStrEx(item, "(", ")"), out monsterHealth);
                     break;
                 }
             }
-            return _KMonsterHealth;
+            return monsterHealth;
         }
         private decimal GetKExperienceRate(string[] attributePart)
         {
             // Defaults to 1 only when no KSEXP tag exists. A tag whose value fails to parse gives
             // 0, because decimal.TryParse writes 0 on failure.
-            decimal _KsExperienceRate = 1;
+            decimal experienceRate = 1;
             foreach (string item in attributePart)
             {
                 if (item.ToUpper().StartsWith("KSEXP"))
                 {
-                    string _tempStr = Globals.MidStrEx(item, "(", ")");
-                    decimal.TryParse(_tempStr, out _KsExperienceRate);
+                    decimal.TryParse(Globals.MidStrEx(item, "(", ")"), out experienceRate);
                     break;
                 }
             }
-            return _KsExperienceRate;
+            return experienceRate;
         }
         private bool GetAllowRT(string[] attributePart)
         {
@@ -233,12 +230,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("SPARAM1"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("SPARAM1"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    string _second = _first.Split(')')[0];
-                    return _second;
+                    return tag.Split('(')[1].Trim().Split(')')[0];
                 }
             }
 
@@ -252,12 +247,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("NPARAM1"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("NPARAM1"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    string _second = _first.Split(')')[0];
-                    return _second;
+                    return tag.Split('(')[1].Trim().Split(')')[0];
                 }
             }
 
@@ -271,12 +264,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("SPARAM2"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("SPARAM2"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    string _second = _first.Split(')')[0];
-                    return _second;
+                    return tag.Split('(')[1].Trim().Split(')')[0];
                 }
             }
 
@@ -289,12 +280,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("NPARAM2"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("NPARAM2"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    string _second = _first.Split(')')[0];
-                    return _second;
+                    return tag.Split('(')[1].Trim().Split(')')[0];
                 }
             }
 
@@ -307,12 +296,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("NPARAM3"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("NPARAM3"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    string _second = _first.Split(')')[0];
-                    return _second;
+                    return tag.Split('(')[1].Trim().Split(')')[0];
                 }
             }
 
@@ -326,12 +313,10 @@ namespace Library.SystemModels
         {
             foreach (string attribute in attributePart)
             {
-                string temp = attribute.ToUpper();
-                if (temp.StartsWith("MAPGROUP"))
+                string tag = attribute.ToUpper();
+                if (tag.StartsWith("MAPGROUP"))
                 {
-                    string _first = temp.Split('(')[1].Trim();
-                    int _second = Convert.ToInt32(_first.Split(')')[0]);
-                    return _second;
+                    return Convert.ToInt32(tag.Split('(')[1].Trim().Split(')')[0]);
                 }
             }
 
@@ -426,7 +411,7 @@ namespace Library.SystemModels
         /// <summary>
         /// The first SAFE or FIGHT tag in list order decides. A map with neither gets None.
         /// </summary>
-        private FightSetting Fights(string[] attributePart)
+        private FightSetting GetFight(string[] attributePart)
         {
             foreach (string attribute in attributePart)
             {
