@@ -22,7 +22,7 @@ namespace Library
             string redeemCode = string.Empty;
             for (int i = 0; i < length; i++)
             {
-                redeemCode += LastNameMan[Next(0, LastNameMan.Length)].ToString();
+                redeemCode += RedeemCodeCharacters[Next(0, RedeemCodeCharacters.Length)].ToString();
             }
             if (RedeemCodeList == null)
             {
@@ -44,7 +44,7 @@ namespace Library
             // 36 characters.
             return minValue + (int)(BitConverter.ToUInt32(bytes, 0) % (uint)(maxValue - minValue));
         }
-        private string LastNameMan = "QWERTYUIOPASDFGHJKLZXCVBNM1234567890";
+        private string RedeemCodeCharacters = "QWERTYUIOPASDFGHJKLZXCVBNM1234567890";
         private RandomNumberGenerator random = RandomNumberGenerator.Create();
     }
 
